@@ -2,15 +2,15 @@ using System;
 using System.Collections;
 using System.Collections.Generic;
 
-using Norvano.VW.RT.Web.Core;
-using Norvano.VW.RT.Web.Controls;
+using Ramco.VW.RT.Web.Core;
+using Ramco.VW.RT.Web.Controls;
 
 using System.Web;
 using System.Web.UI;
 using System.Xml;
 using System.Xml.Serialization;
-using Norvano.VW.RT.State;
-using Plf.Norvano.WebCallout.Interface;
+using Ramco.VW.RT.State;
+using Plf.Ramco.WebCallout.Interface;
 
 namespace grvwrorcpt_
 {
@@ -561,7 +561,7 @@ namespace grvwrorcpt_
 			}
 		}
 
-		public void AddViewInfo_After_Context(ref Dictionary<string, object> htContextItems,ref Norvano.VW.RT.Web.Core.ISessionManager ISManager, ref Norvano.VW.RT.Web.Core.IContext ISMContext)
+		public void AddViewInfo_After_Context(ref Dictionary<string, object> htContextItems,ref Ramco.VW.RT.Web.Core.ISessionManager ISManager, ref Ramco.VW.RT.Web.Core.IContext ISMContext)
 		{
 			try
 			{
@@ -574,7 +574,7 @@ namespace grvwrorcpt_
 			}
 		}
 
-		public void AddViewInfo_After_Context(ref System.Collections.Hashtable htContextItems,ref Norvano.VW.RT.Web.Core.ISessionManager ISManager, ref Norvano.VW.RT.Web.Core.IContext ISMContext)
+		public void AddViewInfo_After_Context(ref System.Collections.Hashtable htContextItems,ref Ramco.VW.RT.Web.Core.ISessionManager ISManager, ref Ramco.VW.RT.Web.Core.IContext ISMContext)
 		{
 			try
 			{
@@ -587,7 +587,7 @@ namespace grvwrorcpt_
 			}
 		}
 
-		public void AddViewInfo_End(ref Dictionary<string, object> htContextItems,ref Norvano.VW.RT.Web.Core.ISessionManager ISManager, ref Norvano.VW.RT.Web.Core.IContext ISMContext)
+		public void AddViewInfo_End(ref Dictionary<string, object> htContextItems,ref Ramco.VW.RT.Web.Core.ISessionManager ISManager, ref Ramco.VW.RT.Web.Core.IContext ISMContext)
 		{
 			try
 			{
@@ -600,7 +600,7 @@ namespace grvwrorcpt_
 			}
 		}
 
-		public void AddViewInfo_End(ref System.Collections.Hashtable htContextItems,ref Norvano.VW.RT.Web.Core.ISessionManager ISManager, ref Norvano.VW.RT.Web.Core.IContext ISMContext)
+		public void AddViewInfo_End(ref System.Collections.Hashtable htContextItems,ref Ramco.VW.RT.Web.Core.ISessionManager ISManager, ref Ramco.VW.RT.Web.Core.IContext ISMContext)
 		{
 			try
 			{
@@ -613,7 +613,7 @@ namespace grvwrorcpt_
 			}
 		}
 
-		public void AddViewInfo_ErrHdlr(ref Dictionary<string, object> htContextItems,ref Norvano.VW.RT.Web.Core.ISessionManager ISManager, ref Norvano.VW.RT.Web.Core.IContext ISMContext,ref Exception exx)
+		public void AddViewInfo_ErrHdlr(ref Dictionary<string, object> htContextItems,ref Ramco.VW.RT.Web.Core.ISessionManager ISManager, ref Ramco.VW.RT.Web.Core.IContext ISMContext,ref Exception exx)
 		{
 			try
 			{
@@ -626,7 +626,7 @@ namespace grvwrorcpt_
 			}
 		}
 
-		public void AddViewInfo_ErrHdlr(ref System.Collections.Hashtable htContextItems,ref Norvano.VW.RT.Web.Core.ISessionManager ISManager, ref Norvano.VW.RT.Web.Core.IContext ISMContext,ref Exception exx)
+		public void AddViewInfo_ErrHdlr(ref System.Collections.Hashtable htContextItems,ref Ramco.VW.RT.Web.Core.ISessionManager ISManager, ref Ramco.VW.RT.Web.Core.IContext ISMContext,ref Exception exx)
 		{
 			try
 			{
@@ -1936,12 +1936,12 @@ namespace grvwrorcpt_
 		/// The asynchronous hooks have no try/catch and write nothing to the message list. Each
 		/// returns true so the asynchronous flow continues.
 		/// </summary>
-		public bool BeginPerformTask_Start(System.AsyncCallback cb, Norvano.VW.RT.State.VWRequestState  reqState,ref Dictionary<string, object> htContextItems)
+		public bool BeginPerformTask_Start(System.AsyncCallback cb, Ramco.VW.RT.State.VWRequestState  reqState,ref Dictionary<string, object> htContextItems)
 		{
 			return true;
 		}
 
-		public bool BeginPerformTask_End(System.AsyncCallback cb, Norvano.VW.RT.State.VWRequestState  reqState,ref Dictionary<string, object> htContextItems)
+		public bool BeginPerformTask_End(System.AsyncCallback cb, Ramco.VW.RT.State.VWRequestState  reqState,ref Dictionary<string, object> htContextItems)
 		{
 			return true;
 		}
@@ -1951,22 +1951,22 @@ namespace grvwrorcpt_
 			return true;
 		}
 
-		public bool EndPerformTask_End( IAsyncResult ar,ref Dictionary<string, object> htContextItems,ref Norvano.VW.RT.Web.Core.IContext ISMContext, ref Norvano.VW.RT.Web.Core.ISessionManager ISManager, ref Norvano.VW.RT.Web.Core.IMessage IMsg, ref Norvano.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref Norvano.VW.RT.Web.Core.IDataBroker IDBroker,ref bool bServiceResult)
+		public bool EndPerformTask_End( IAsyncResult ar,ref Dictionary<string, object> htContextItems,ref Ramco.VW.RT.Web.Core.IContext ISMContext, ref Ramco.VW.RT.Web.Core.ISessionManager ISManager, ref Ramco.VW.RT.Web.Core.IMessage IMsg, ref Ramco.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref Ramco.VW.RT.Web.Core.IDataBroker IDBroker,ref bool bServiceResult)
 		{
 			return true;
 		}
 
-		public bool BeginPerformTask_After_Context(AsyncCallback cb, Norvano.VW.RT.State.VWRequestState reqState,ref Dictionary<string, object> htContextItems, ref Norvano.VW.RT.Web.Core.IContext ISMContext, ref Norvano.VW.RT.Web.Core.ISessionManager ISManager, ref Norvano.VW.RT.Web.Core.IMessage IMsg, ref Norvano.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref Norvano.VW.RT.Web.Core.IDataBroker IDBroker)
+		public bool BeginPerformTask_After_Context(AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState,ref Dictionary<string, object> htContextItems, ref Ramco.VW.RT.Web.Core.IContext ISMContext, ref Ramco.VW.RT.Web.Core.ISessionManager ISManager, ref Ramco.VW.RT.Web.Core.IMessage IMsg, ref Ramco.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref Ramco.VW.RT.Web.Core.IDataBroker IDBroker)
 		{
 			return true;
 		}
 
-		public bool BeginPerformTask_Before_ExecuteService(AsyncCallback cb, Norvano.VW.RT.State.VWRequestState reqState,ref Dictionary<string, object> htContextItems, ref Norvano.VW.RT.Web.Core.IContext ISMContext, ref Norvano.VW.RT.Web.Core.ISessionManager ISManager, ref Norvano.VW.RT.Web.Core.IMessage IMsg, ref Norvano.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref Norvano.VW.RT.Web.Core.IDataBroker IDBroker)
+		public bool BeginPerformTask_Before_ExecuteService(AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState,ref Dictionary<string, object> htContextItems, ref Ramco.VW.RT.Web.Core.IContext ISMContext, ref Ramco.VW.RT.Web.Core.ISessionManager ISManager, ref Ramco.VW.RT.Web.Core.IMessage IMsg, ref Ramco.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref Ramco.VW.RT.Web.Core.IDataBroker IDBroker)
 		{
 			return true;
 		}
 
-		public bool EndPerformTask_After_ExecuteService(IAsyncResult ar,ref Dictionary<string, object> htContextItems, ref Norvano.VW.RT.Web.Core.IContext ISMContext, ref Norvano.VW.RT.Web.Core.ISessionManager ISManager, ref Norvano.VW.RT.Web.Core.IMessage IMsg, ref Norvano.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref Norvano.VW.RT.Web.Core.IDataBroker IDBroker,ref Boolean bServiceResult)
+		public bool EndPerformTask_After_ExecuteService(IAsyncResult ar,ref Dictionary<string, object> htContextItems, ref Ramco.VW.RT.Web.Core.IContext ISMContext, ref Ramco.VW.RT.Web.Core.ISessionManager ISManager, ref Ramco.VW.RT.Web.Core.IMessage IMsg, ref Ramco.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref Ramco.VW.RT.Web.Core.IDataBroker IDBroker,ref Boolean bServiceResult)
 		{
 			
 			return true;
@@ -1977,17 +1977,17 @@ namespace grvwrorcpt_
 			return true;
 		}
 
-		public bool EndPerformTask_After_Context(IAsyncResult ar,ref Dictionary<string, object> htContextItems, ref Norvano.VW.RT.Web.Core.IContext ISMContext, ref Norvano.VW.RT.Web.Core.ISessionManager ISManager, ref Norvano.VW.RT.Web.Core.IMessage IMsg, ref Norvano.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref Norvano.VW.RT.Web.Core.IDataBroker IDBroker)
+		public bool EndPerformTask_After_Context(IAsyncResult ar,ref Dictionary<string, object> htContextItems, ref Ramco.VW.RT.Web.Core.IContext ISMContext, ref Ramco.VW.RT.Web.Core.ISessionManager ISManager, ref Ramco.VW.RT.Web.Core.IMessage IMsg, ref Ramco.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref Ramco.VW.RT.Web.Core.IDataBroker IDBroker)
 		{
 			return true;
 		}
 
-		public bool BeginPerformTask_ErrHdlr(AsyncCallback cb, Norvano.VW.RT.State.VWRequestState reqState,ref Dictionary<string, object> htContextItems, ref Exception ex)
+		public bool BeginPerformTask_ErrHdlr(AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState,ref Dictionary<string, object> htContextItems, ref Exception ex)
 		{
 			return true;
 		}
 
-		public bool BeginExecuteService_Start(AsyncCallback cb, Norvano.VW.RT.State.VWRequestState reqState)
+		public bool BeginExecuteService_Start(AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState)
 		{
 			return true; 
 		}
@@ -1997,7 +1997,7 @@ namespace grvwrorcpt_
 			return true; 
 		}
 
-		public bool BeginExecuteService_ErrHdlr(AsyncCallback cb, Norvano.VW.RT.State.VWRequestState reqState, ref Exception ex)
+		public bool BeginExecuteService_ErrHdlr(AsyncCallback cb, Ramco.VW.RT.State.VWRequestState reqState, ref Exception ex)
 		{
 			return true; 
 		}
@@ -2007,7 +2007,7 @@ namespace grvwrorcpt_
 			return true; 
 		}
 
-		public bool BeginPerformTask_After_ExecuteService(AsyncCallback cb, Norvano.VW.RT.State.VWRequestState  reqState,ref Dictionary<string, object> htContextItems, ref Norvano.VW.RT.Web.Core.IContext ISMContext, ref Norvano.VW.RT.Web.Core.ISessionManager ISManager, ref Norvano.VW.RT.Web.Core.IMessage IMsg, ref Norvano.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref Norvano.VW.RT.Web.Core.IDataBroker IDBroker,ref bool bServiceResult)
+		public bool BeginPerformTask_After_ExecuteService(AsyncCallback cb, Ramco.VW.RT.State.VWRequestState  reqState,ref Dictionary<string, object> htContextItems, ref Ramco.VW.RT.Web.Core.IContext ISMContext, ref Ramco.VW.RT.Web.Core.ISessionManager ISManager, ref Ramco.VW.RT.Web.Core.IMessage IMsg, ref Ramco.VW.RT.Web.Core.IScreenObjectLauncher IHandler, ref Ramco.VW.RT.Web.Core.IDataBroker IDBroker,ref bool bServiceResult)
 		{
 			return true;
 		}
