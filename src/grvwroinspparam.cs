@@ -34,7 +34,7 @@ namespace grvwrorcpt_
                 }
                 catch (Exception e)
                 {
-                    // The "ep_ui_prf" prefix marks messages from the IIlboCallOut members. The
+                    // The "ep_ui_prf" prefix marks messages from the IILBO members. The
                     // before/after hooks below use "grvwroinspparam" instead, which tells the two
                     // call paths apart in the screen messages.
                     FillMessageObject("ep_ui_prf : GetControl(sControlID = \"" + sControlID + "\")", "ILBO0004", e.Message);
