@@ -222,11 +222,7 @@ namespace grvwrorcpt_
             }
             catch (Exception ex)
             {
-                // The signature is built into a local here, while most methods build it inline;
-                // the recorded text is the same form either way.
-                String sMethodSignature;
-                sMethodSignature = "ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")";
-                FillMessageObject(sMethodSignature, "ILBO0016", ex.Message);
+                FillMessageObject("ep_ui_prf : GetScreenData(sTabName = \"" + sTabName + "\", nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\")", "ILBO0016", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
@@ -241,9 +237,7 @@ namespace grvwrorcpt_
             }
             catch (Exception ex)
             {
-                String sMethodSignature;
-                sMethodSignature = "ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )";
-                FillMessageObject(sMethodSignature, "ILBO0017", ex.Message);
+                FillMessageObject("ep_ui_prf : GetTaskData(sTabName = \"" + sTabName + "\", sTaskName = \"" + sTaskName + "\",  nodeScreenInfo = \"" + nodeScreenInfo.OuterXml + "\" )", "ILBO0017", ex.Message);
                 throw new Exception(ex.Message, ex);
             }
         }
