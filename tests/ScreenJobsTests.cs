@@ -11,8 +11,8 @@ using Xunit;
 namespace grvwrorcpt_.Tests
 {
 	/// <summary>
-	/// The jobs of ../shared/jobs.md, each over the seven screen classes, created from their names
-	/// and called through the runtime's interfaces as the screen runtime does.
+	/// The screens' jobs, each over the seven screen classes, created from their names and called
+	/// through the runtime's interfaces as the screen runtime does.
 	/// </summary>
 	public class ScreenJobsTests
 	{
